@@ -321,5 +321,13 @@ namespace SeldaDex
                     button1.Visible = true;
             }
         }
+
+        // Mono's Control.DrawToBitmap paints no child controls, so the visible ones are drawn here.
+        private new void DrawToBitmap(Bitmap bitmap, Rectangle targetBounds)
+        {
+            base.DrawToBitmap(bitmap, targetBounds);
+            foreach (Control control in Controls)
+                if (control.Visible) control.DrawToBitmap(bitmap, control.Bounds);
+        }
     }
 }

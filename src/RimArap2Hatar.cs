@@ -254,5 +254,13 @@ namespace SeldaDex
             // included.
             label83.Text = direction;
         }
+
+        // Mono's Control.DrawToBitmap paints no child controls, so the visible ones are drawn here.
+        private new void DrawToBitmap(Bitmap bitmap, Rectangle targetBounds)
+        {
+            base.DrawToBitmap(bitmap, targetBounds);
+            foreach (Control control in Controls)
+                if (control.Visible) control.DrawToBitmap(bitmap, control.Bounds);
+        }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -31,7 +32,8 @@ namespace SeldaDex.Tests
             CancellingDialog(form.Show);
             Assert.Equal("label83", form.Controls["label83"].Text);
 
-            Tick(form, "label83");
+            string key = Tick(form, "label83");
+            Assert.True(HasInk(key, answers[0].Bounds));
             Assert.False(form.Visible);
             form.Show();
             Assert.All(answers, a => Assert.True(a.Visible));
@@ -138,6 +140,15 @@ namespace SeldaDex.Tests
                 timer.Start();
                 open();
             }
+        }
+
+        static bool HasInk(string image, Rectangle bounds)
+        {
+            using (Bitmap bitmap = new Bitmap(image))
+                for (int x = bounds.Left; x < bounds.Right; x++)
+                    for (int y = bounds.Top; y < bounds.Bottom; y++)
+                        if (bitmap.GetPixel(x, y).GetBrightness() < 0.5f) return true;
+            return false;
         }
     }
 }
