@@ -123,8 +123,9 @@ namespace SeldaDex.Tests
             form.Controls[pathLabel].Text = sheet + ".jpg";
             form.GetType().GetMethod("timer1_Tick", BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(form, new object[] { null, EventArgs.Empty });
-            Assert.True(File.Exists(sheet + " jogaplary.jpg"));
-            return sheet + " jogaplary.jpg";
+            string key = sheet + " jogaplary.jpg";
+            Assert.True(File.Exists(key));
+            return key;
         }
 
         // Answers the file dialog that open shows with Cancel, as a user closing it would.
