@@ -240,9 +240,9 @@ namespace SeldaDex
 
             this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
 
-            this.button1.Location = new Point(385, 558);
+            this.button1.Location = new Point(385, 589);
             this.button1.Name = "button1";
-            this.button1.Size = new Size(66, 43);
+            this.button1.Size = new Size(66, 30);
             this.button1.TabIndex = 710;
             this.button1.Text = "save";
             this.button1.UseVisualStyleBackColor = true;

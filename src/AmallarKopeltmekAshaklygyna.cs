@@ -281,7 +281,8 @@ namespace SeldaDex
             // the sheet.
             Bitmap bmp = new Bitmap(this.Width, this.Height);
             this.DrawToBitmap(bmp, new Rectangle(0, 0, bmp.Width, bmp.Height));
-            bmp.Save(image);
+            bmp.Save(image, ImageFormat.Jpeg);
+            bmp.Dispose();
 
             // Disabling the timer makes this pass run only once per save.
             timer1.Enabled = false;
@@ -300,25 +301,27 @@ namespace SeldaDex
             button1.Visible = false;
             label5.Focus();
             string image;
-            SaveFileDialog saveFileDialog = new SaveFileDialog();
-
-            if (saveFileDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            using (SaveFileDialog saveFileDialog = new SaveFileDialog())
             {
+                if (saveFileDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                {
                     // ".jpg" is always appended to the chosen name, even when it already ends with
                     // it.
                     image = saveFileDialog.FileName + ".jpg";
 
                     Bitmap bmp = new Bitmap(this.Width, this.Height);
                     this.DrawToBitmap(bmp, new Rectangle(0, 0, bmp.Width, bmp.Height));
-                    bmp.Save(image);
+                    bmp.Save(image, ImageFormat.Jpeg);
+                    bmp.Dispose();
                     // The timer starts only after the worksheet image is saved. This way the
                     // products are filled in for the answer key and never appear on the worksheet.
                     timer1.Enabled = true;
                     label5.Text = image;
-            }
-            else
-            {
+                }
+                else
+                {
                     button1.Visible = true;
+                }
             }
         }
 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Drawing.Imaging;
 using System.Windows.Forms;
 
 namespace SeldaDex
@@ -198,7 +199,8 @@ namespace SeldaDex
             string direction = label83.Text + " jogaplary.jpg";
             Bitmap res = new Bitmap(this.Width, this.Height);
             this.DrawToBitmap(res, new Rectangle(0, 0, res.Width, res.Height));
-            res.Save(direction);
+            res.Save(direction, ImageFormat.Jpeg);
+            res.Dispose();
             // Disabling the timer here prevents a second save on the next tick.
             timer1.Enabled = false;
             // The form is only hidden here, not closed.
@@ -235,20 +237,23 @@ namespace SeldaDex
         private void RimArap2Hatar_Load(object sender, EventArgs e)
         {
             string direction;
-            SaveFileDialog sfd = new SaveFileDialog();
-            // Cancelling the dialog returns before the timer starts, so the answers stay hidden
-            // and no answer key is saved.
-            if (sfd.ShowDialog() == DialogResult.OK)
+            using (SaveFileDialog sfd = new SaveFileDialog())
             {
-                direction = sfd.FileName + ".jpg";
+                // Cancelling the dialog returns before the timer starts, so the answers stay hidden
+                // and no answer key is saved.
+                if (sfd.ShowDialog() == DialogResult.OK)
+                {
+                    direction = sfd.FileName + ".jpg";
+                }
+                else
+                { return; }
             }
-            else
-            { return; }
             // The answer labels are still hidden by the designer settings, so this picture shows
             // the blank sheet.
             Bitmap res = new Bitmap(this.Width, this.Height);
             this.DrawToBitmap(res, new Rectangle(0, 0, res.Width, res.Height));
-            res.Save(direction);
+            res.Save(direction, ImageFormat.Jpeg);
+            res.Dispose();
             timer1.Enabled = true;
             // The tick handler reads the saved path back from this hidden label, with ".jpg"
             // included.
