@@ -8,12 +8,12 @@ namespace SeldaDex
 {
     public partial class AmallarKopeltmekAshaklygyna : Form
     {
-        public AmallarKopeltmekAshaklygyna(string MugAt, string comBox2, string ComBox3,
-            string ComBox4, string ComBox5)
+        public AmallarKopeltmekAshaklygyna(string teacher, string range, string firstDigits,
+            string secondDigits, string ComBox5)
         {
             InitializeComponent();
 
-            label2.Text = MugAt;
+            label2.Text = teacher;
 
             //Nebelli bir son ure cenli muganla cynanasymyzy kesgitlemeK
             int a = 0;
@@ -22,16 +22,16 @@ namespace SeldaDex
             // If a range and a digit count are both chosen, the digit count below wins because it
             // is assigned later. If nothing matches, a stays 0 and Random.Next(1, 0) throws
             // ArgumentOutOfRangeException.
-            if (comBox2 == "10-a çenli") a = 10;
-            if (comBox2 == "20-ä çenli") a = 20;
+            if (range == "10-a çenli") a = 10;
+            if (range == "20-ä çenli") a = 20;
 
-            if (ComBox3 == "2") a = 100;
-            if (ComBox3 == "3") a = 1000;
-            if (ComBox3 == "4") a = 10000;
+            if (firstDigits == "2") a = 100;
+            if (firstDigits == "3") a = 1000;
+            if (firstDigits == "4") a = 10000;
 
-            if (ComBox4 == "2") b = 100;
-            if (ComBox4 == "3") b = 1000;
-            if (ComBox4 == "4") b = 10000;
+            if (secondDigits == "2") b = 100;
+            if (secondDigits == "3") b = 1000;
+            if (secondDigits == "4") b = 10000;
 
             // When no digit count is chosen for the second factor, it uses the same bound as the
             // first.

@@ -8,19 +8,19 @@ namespace SeldaDex
 {
     public partial class RimArap2Hatar : Form
     {
-        public RimArap2Hatar(string textboxMug, string ComBox3, string ComBox4)
+        public RimArap2Hatar(string teacher, string lowest, string upperBound)
         {
             InitializeComponent();
-            label2.Text = textboxMug;
+            label2.Text = teacher;
 
             // All 32 draws share one Random instance. Several instances created in quick
             // succession on .NET Framework get the same time-based seed and repeat their values.
             Random random = new Random();
-            // Random.Next never returns its upper bound, so the number in ComBox4 itself never
-            // appears. Equal bounds always give ComBox3, and a lower bound above the upper one
+            // Random.Next never returns its upper bound, so the number in upperBound itself never
+            // appears. Equal bounds always give lowest, and a lower bound above the upper one
             // throws. Both strings must parse as int, or int.Parse throws FormatException. Every
             // drawn value must stay within 0 to 4000, or ToRoman throws.
-            int randomValue = random.Next(int.Parse(ComBox3), int.Parse(ComBox4));
+            int randomValue = random.Next(int.Parse(lowest), int.Parse(upperBound));
 
             // Each block writes the number into a visible question label and its Roman form into
             // the hidden answer label on the same row. For example, label3 and label5 both sit at
@@ -29,127 +29,127 @@ namespace SeldaDex
             label3.Text = randomValue.ToString();
             label5.Text = ToRoman(randomValue);
 
-                      randomValue = random.Next(int.Parse(ComBox3), int.Parse(ComBox4));
+                      randomValue = random.Next(int.Parse(lowest), int.Parse(upperBound));
             label6.Text = randomValue.ToString();
             label8.Text = ToRoman(randomValue);
 
-                        randomValue = random.Next(int.Parse(ComBox3), int.Parse(ComBox4));
+                        randomValue = random.Next(int.Parse(lowest), int.Parse(upperBound));
             label9.Text = randomValue.ToString();
             label12.Text = ToRoman(randomValue);
 
-            randomValue = random.Next(int.Parse(ComBox3), int.Parse(ComBox4));
+            randomValue = random.Next(int.Parse(lowest), int.Parse(upperBound));
             label11.Text = randomValue.ToString();
             label14.Text = ToRoman(randomValue);
 
-            randomValue = random.Next(int.Parse(ComBox3), int.Parse(ComBox4));
+            randomValue = random.Next(int.Parse(lowest), int.Parse(upperBound));
             label15.Text = randomValue.ToString();
             label21.Text = ToRoman(randomValue);
 
-            randomValue = random.Next(int.Parse(ComBox3), int.Parse(ComBox4));
+            randomValue = random.Next(int.Parse(lowest), int.Parse(upperBound));
             label19.Text = randomValue.ToString();
             label25.Text = ToRoman(randomValue);
 
-            randomValue = random.Next(int.Parse(ComBox3), int.Parse(ComBox4));
+            randomValue = random.Next(int.Parse(lowest), int.Parse(upperBound));
             label16.Text = randomValue.ToString();
             label22.Text = ToRoman(randomValue);
 
-            randomValue = random.Next(int.Parse(ComBox3), int.Parse(ComBox4));
+            randomValue = random.Next(int.Parse(lowest), int.Parse(upperBound));
             label20.Text = randomValue.ToString();
             label26.Text = ToRoman(randomValue);
 
-            randomValue = random.Next(int.Parse(ComBox3), int.Parse(ComBox4));
+            randomValue = random.Next(int.Parse(lowest), int.Parse(upperBound));
             label27.Text = randomValue.ToString();
             label33.Text = ToRoman(randomValue);
 
-            randomValue = random.Next(int.Parse(ComBox3), int.Parse(ComBox4));
+            randomValue = random.Next(int.Parse(lowest), int.Parse(upperBound));
             label31.Text = randomValue.ToString();
             label37.Text = ToRoman(randomValue);
 
-            randomValue = random.Next(int.Parse(ComBox3), int.Parse(ComBox4));
+            randomValue = random.Next(int.Parse(lowest), int.Parse(upperBound));
             label28.Text = randomValue.ToString();
             label34.Text = ToRoman(randomValue);
 
-            randomValue = random.Next(int.Parse(ComBox3), int.Parse(ComBox4));
+            randomValue = random.Next(int.Parse(lowest), int.Parse(upperBound));
             label32.Text = randomValue.ToString();
             label38.Text = ToRoman(randomValue);
 
-            randomValue = random.Next(int.Parse(ComBox3), int.Parse(ComBox4));
+            randomValue = random.Next(int.Parse(lowest), int.Parse(upperBound));
             label39.Text = randomValue.ToString();
             label45.Text = ToRoman(randomValue);
 
-            randomValue = random.Next(int.Parse(ComBox3), int.Parse(ComBox4));
+            randomValue = random.Next(int.Parse(lowest), int.Parse(upperBound));
             label43.Text = randomValue.ToString();
             label49.Text = ToRoman(randomValue);
 
-            randomValue = random.Next(int.Parse(ComBox3), int.Parse(ComBox4));
+            randomValue = random.Next(int.Parse(lowest), int.Parse(upperBound));
             label40.Text = randomValue.ToString();
             label46.Text = ToRoman(randomValue);
 
-            randomValue = random.Next(int.Parse(ComBox3), int.Parse(ComBox4));
+            randomValue = random.Next(int.Parse(lowest), int.Parse(upperBound));
             label44.Text = randomValue.ToString();
             label50.Text = ToRoman(randomValue);
 
-            randomValue = random.Next(int.Parse(ComBox3), int.Parse(ComBox4));
+            randomValue = random.Next(int.Parse(lowest), int.Parse(upperBound));
             label51.Text = randomValue.ToString();
             label66.Text = ToRoman(randomValue);
 
-            randomValue = random.Next(int.Parse(ComBox3), int.Parse(ComBox4));
+            randomValue = random.Next(int.Parse(lowest), int.Parse(upperBound));
             label61.Text = randomValue.ToString();
             label76.Text = ToRoman(randomValue);
 
-            randomValue = random.Next(int.Parse(ComBox3), int.Parse(ComBox4));
+            randomValue = random.Next(int.Parse(lowest), int.Parse(upperBound));
             label54.Text = randomValue.ToString();
             label69.Text = ToRoman(randomValue);
 
-            randomValue = random.Next(int.Parse(ComBox3), int.Parse(ComBox4));
+            randomValue = random.Next(int.Parse(lowest), int.Parse(upperBound));
             label64.Text = randomValue.ToString();
             label79.Text = ToRoman(randomValue);
 
-            randomValue = random.Next(int.Parse(ComBox3), int.Parse(ComBox4));
+            randomValue = random.Next(int.Parse(lowest), int.Parse(upperBound));
             label52.Text = randomValue.ToString();
             label67.Text = ToRoman(randomValue);
 
-            randomValue = random.Next(int.Parse(ComBox3), int.Parse(ComBox4));
+            randomValue = random.Next(int.Parse(lowest), int.Parse(upperBound));
             label62.Text = randomValue.ToString();
             label77.Text = ToRoman(randomValue);
 
-            randomValue = random.Next(int.Parse(ComBox3), int.Parse(ComBox4));
+            randomValue = random.Next(int.Parse(lowest), int.Parse(upperBound));
             label55.Text = randomValue.ToString();
             label70.Text = ToRoman(randomValue);
 
-            randomValue = random.Next(int.Parse(ComBox3), int.Parse(ComBox4));
+            randomValue = random.Next(int.Parse(lowest), int.Parse(upperBound));
             label65.Text = randomValue.ToString();
             label80.Text = ToRoman(randomValue);
 
-            randomValue = random.Next(int.Parse(ComBox3), int.Parse(ComBox4));
+            randomValue = random.Next(int.Parse(lowest), int.Parse(upperBound));
             label53.Text = randomValue.ToString();
             label68.Text = ToRoman(randomValue);
 
-            randomValue = random.Next(int.Parse(ComBox3), int.Parse(ComBox4));
+            randomValue = random.Next(int.Parse(lowest), int.Parse(upperBound));
             label63.Text = randomValue.ToString();
             label78.Text = ToRoman(randomValue);
 
-            randomValue = random.Next(int.Parse(ComBox3), int.Parse(ComBox4));
+            randomValue = random.Next(int.Parse(lowest), int.Parse(upperBound));
             label112.Text = randomValue.ToString();
             label121.Text = ToRoman(randomValue);
 
-            randomValue = random.Next(int.Parse(ComBox3), int.Parse(ComBox4));
+            randomValue = random.Next(int.Parse(lowest), int.Parse(upperBound));
             label118.Text = randomValue.ToString();
             label127.Text = ToRoman(randomValue);
 
-            randomValue = random.Next(int.Parse(ComBox3), int.Parse(ComBox4));
+            randomValue = random.Next(int.Parse(lowest), int.Parse(upperBound));
             label111.Text = randomValue.ToString();
             label120.Text = ToRoman(randomValue);
 
-            randomValue = random.Next(int.Parse(ComBox3), int.Parse(ComBox4));
+            randomValue = random.Next(int.Parse(lowest), int.Parse(upperBound));
             label117.Text = randomValue.ToString();
             label126.Text = ToRoman(randomValue);
 
-            randomValue = random.Next(int.Parse(ComBox3), int.Parse(ComBox4));
+            randomValue = random.Next(int.Parse(lowest), int.Parse(upperBound));
             label113.Text = randomValue.ToString();
             label122.Text = ToRoman(randomValue);
 
-            randomValue = random.Next(int.Parse(ComBox3), int.Parse(ComBox4));
+            randomValue = random.Next(int.Parse(lowest), int.Parse(upperBound));
             label119.Text = randomValue.ToString();
             label128.Text = ToRoman(randomValue);
         }
