@@ -275,13 +275,13 @@ namespace SeldaDex
             // characters long.
             label5.Text = label5.Text.Remove(label5.Text.Length - 4, 4);
 
-            string image = label5.Text+" jogaplary.jpg";
+            string path = label5.Text+" jogaplary.jpg";
 
             // The bitmap covers the whole form. The form has no border, so the image holds only
             // the sheet.
             Bitmap bmp = new Bitmap(this.Width, this.Height);
             this.DrawToBitmap(bmp, new Rectangle(0, 0, bmp.Width, bmp.Height));
-            bmp.Save(image, ImageFormat.Jpeg);
+            bmp.Save(path, ImageFormat.Jpeg);
             bmp.Dispose();
 
             // Disabling the timer makes this pass run only once per save.
@@ -300,23 +300,23 @@ namespace SeldaDex
             // shown again only when the dialog is cancelled.
             button1.Visible = false;
             label5.Focus();
-            string image;
+            string path;
             using (SaveFileDialog saveFileDialog = new SaveFileDialog())
             {
                 if (saveFileDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
                     // ".jpg" is always appended to the chosen name, even when it already ends with
                     // it.
-                    image = saveFileDialog.FileName + ".jpg";
+                    path = saveFileDialog.FileName + ".jpg";
 
                     Bitmap bmp = new Bitmap(this.Width, this.Height);
                     this.DrawToBitmap(bmp, new Rectangle(0, 0, bmp.Width, bmp.Height));
-                    bmp.Save(image, ImageFormat.Jpeg);
+                    bmp.Save(path, ImageFormat.Jpeg);
                     bmp.Dispose();
                     // The timer starts only after the worksheet image is saved. This way the
                     // products are filled in for the answer key and never appear on the worksheet.
                     timer1.Enabled = true;
-                    label5.Text = image;
+                    label5.Text = path;
                 }
                 else
                 {

@@ -196,10 +196,10 @@ namespace SeldaDex
             label83.Text = label83.Text.Remove(label83.Text.Length - 4, 4);
             // The four characters removed above are the ".jpg" appended in Load. For example,
             // "C:\w\sheet.jpg" becomes "C:\w\sheet jogaplary.jpg".
-            string direction = label83.Text + " jogaplary.jpg";
+            string path = label83.Text + " jogaplary.jpg";
             Bitmap res = new Bitmap(this.Width, this.Height);
             this.DrawToBitmap(res, new Rectangle(0, 0, res.Width, res.Height));
-            res.Save(direction, ImageFormat.Jpeg);
+            res.Save(path, ImageFormat.Jpeg);
             res.Dispose();
             // Disabling the timer here prevents a second save on the next tick.
             timer1.Enabled = false;
@@ -236,14 +236,14 @@ namespace SeldaDex
 
         private void RimArap2Hatar_Load(object sender, EventArgs e)
         {
-            string direction;
+            string path;
             using (SaveFileDialog sfd = new SaveFileDialog())
             {
                 // Cancelling the dialog returns before the timer starts, so the answers stay hidden
                 // and no answer key is saved.
                 if (sfd.ShowDialog() == DialogResult.OK)
                 {
-                    direction = sfd.FileName + ".jpg";
+                    path = sfd.FileName + ".jpg";
                 }
                 else
                 { return; }
@@ -252,12 +252,12 @@ namespace SeldaDex
             // the blank sheet.
             Bitmap res = new Bitmap(this.Width, this.Height);
             this.DrawToBitmap(res, new Rectangle(0, 0, res.Width, res.Height));
-            res.Save(direction, ImageFormat.Jpeg);
+            res.Save(path, ImageFormat.Jpeg);
             res.Dispose();
             timer1.Enabled = true;
             // The tick handler reads the saved path back from this hidden label, with ".jpg"
             // included.
-            label83.Text = direction;
+            label83.Text = path;
         }
 
         // Mono's Control.DrawToBitmap paints no child controls, so the visible ones are drawn here.
