@@ -29,11 +29,11 @@ namespace SeldaDex
             label3.Text = randomValue.ToString();
             label5.Text = ToRoman(randomValue);
 
-                      randomValue = random.Next(int.Parse(lowest), int.Parse(upperBound));
+            randomValue = random.Next(int.Parse(lowest), int.Parse(upperBound));
             label6.Text = randomValue.ToString();
             label8.Text = ToRoman(randomValue);
 
-                        randomValue = random.Next(int.Parse(lowest), int.Parse(upperBound));
+            randomValue = random.Next(int.Parse(lowest), int.Parse(upperBound));
             label9.Text = randomValue.ToString();
             label12.Text = ToRoman(randomValue);
 
