@@ -51,10 +51,10 @@ namespace SeldaDex.Tests
 
             // Cancelling the save dialog brings the hidden "save" button back and starts no key.
             form.Show();
-            Control save = form.Controls["button1"];
+            Button save = (Button)form.Controls["button1"];
             Assert.DoesNotContain(problems, p => p.Product.Bounds.IntersectsWith(save.Bounds));
-            CancellingDialog(((Button)form.Controls["button1"]).PerformClick);
-            Assert.True(form.Controls["button1"].Visible);
+            CancellingDialog(save.PerformClick);
+            Assert.True(save.Visible);
             Assert.Equal("label5", form.Controls["label5"].Text);
 
             Tick(form, "label5");
